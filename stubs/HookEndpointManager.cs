@@ -14,7 +14,7 @@ namespace MonoMod.RuntimeDetour.HookGen {
         // Set just before orig runs a target's own body, so that its prefix lets the body run.
         [ThreadStatic] private static MethodBase bypass;
 
-        public static void Add<T>(MethodBase method, Delegate hookDelegate) where T : Delegate {
+        public static void Add<T>(MethodBase method, Delegate hookDelegate) {
             if (method == null) throw new ArgumentNullException(nameof(method), "The hook's target method was not found.");
             lock (hooks) {
                 if (!hooks.TryGetValue(method, out List<Delegate> list)) {
@@ -27,8 +27,7 @@ namespace MonoMod.RuntimeDetour.HookGen {
             }
         }
 
-        public static void Remove<T>(MethodBase method, Delegate hookDelegate) where T : Delegate {
-            if (method == null) throw new ArgumentNullException(nameof(method), "The hook's target method was not found.");
+        public static void Remove<T>(MethodBase method, Delegate hookDelegate) {
             lock (hooks) {
                 if (!hooks.TryGetValue(method, out List<Delegate> list)) return;
                 int index = list.LastIndexOf(hookDelegate);
