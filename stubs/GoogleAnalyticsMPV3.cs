@@ -52,7 +52,7 @@ public class GoogleAnalyticsMPV3 {
     }
 
     private void SendGaHitWithMeasurementProtocol(string url) {
-        if (string.IsNullOrEmpty(url)) {
+        if (optOut || string.IsNullOrEmpty(url)) {
             return;
         }
         string hit = url + sessionControl;

@@ -39,7 +39,7 @@ public class GoogleAnalyticsMPV3Tests {
     }
 
     [Fact]
-    public void SendHookThatSkipsOrigSendsNothing() {
+    public void SendHookThatSkipsOrigAndOptingOutSendNothing() {
         var urls = new List<string>();
         On.GoogleAnalyticsMPV3.hook_SendGaHitWithMeasurementProtocol hook = (orig, self, url) => urls.Add(url);
         using var game = new Game();
@@ -49,6 +49,8 @@ public class GoogleAnalyticsMPV3Tests {
         } finally {
             On.GoogleAnalyticsMPV3.SendGaHitWithMeasurementProtocol -= hook;
         }
+        game.Analytics.SetAppLevelOptOut(true);
+        game.Analytics.LogScreen("Options");
         Assert.Contains("&t=screenview&cd=Menu", Assert.Single(urls));
         Assert.Empty(game.Hits);
     }
