@@ -1,6 +1,6 @@
 namespace On {
     /// <summary>
-    /// Patch class for <see cref="global::GoogleAnalyticsV4"/>.
+    /// Hook points for <see cref="global::GoogleAnalyticsV4"/>.
     /// </summary>
     public static class GoogleAnalyticsV4 {
         /// <summary>
