@@ -15,11 +15,11 @@ namespace On {
             // empty. If the target is renamed, made static or gains a parameter, GetMethod returns
             // null and that null reaches HookEndpointManager.Add, so the failure appears when a
             // handler subscribes, not at compile time.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTransactionID>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTransactionID>(typeof(global::TransactionHitBuilder).GetMethod("GetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // Remove must resolve the same MethodBase that Add used, which is why both accessors
             // repeat the lookup with identical flags and types. If only one of them is edited, an
             // unsubscribe no longer matches its subscribe and the detour stays in place.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTransactionID>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTransactionID>(typeof(global::TransactionHitBuilder).GetMethod("GetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         /// <summary>
         /// The hook must return a string itself. To adjust the transaction id it reports, call
@@ -35,8 +35,8 @@ namespace On {
             // The typeof(string) entry picks the overload that takes one string. If a second
             // SetTransactionID overload is added, this lookup still resolves to this one and
             // ignores the other.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTransactionID>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTransactionID>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTransactionID>(typeof(global::TransactionHitBuilder).GetMethod("SetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTransactionID>(typeof(global::TransactionHitBuilder).GetMethod("SetTransactionID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetTransactionID(orig_SetTransactionID orig, global::TransactionHitBuilder self, string transactionID);
@@ -44,8 +44,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetAffiliation(global::TransactionHitBuilder self);
         public static event hook_GetAffiliation GetAffiliation {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAffiliation>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAffiliation>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAffiliation>(typeof(global::TransactionHitBuilder).GetMethod("GetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAffiliation>(typeof(global::TransactionHitBuilder).GetMethod("GetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetAffiliation(orig_GetAffiliation orig, global::TransactionHitBuilder self);
@@ -55,8 +55,8 @@ namespace On {
         public static event hook_SetAffiliation SetAffiliation {
             // Same single-string lookup as SetTransactionID. Only the method name in the string
             // differs, so a typo in the name fails in the same way as a signature change.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAffiliation>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAffiliation>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAffiliation>(typeof(global::TransactionHitBuilder).GetMethod("SetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAffiliation>(typeof(global::TransactionHitBuilder).GetMethod("SetAffiliation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetAffiliation(orig_SetAffiliation orig, global::TransactionHitBuilder self, string affiliation);
@@ -64,8 +64,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double orig_GetRevenue(global::TransactionHitBuilder self);
         public static event hook_GetRevenue GetRevenue {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRevenue>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRevenue>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRevenue>(typeof(global::TransactionHitBuilder).GetMethod("GetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRevenue>(typeof(global::TransactionHitBuilder).GetMethod("GetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double hook_GetRevenue(orig_GetRevenue orig, global::TransactionHitBuilder self);
@@ -75,8 +75,8 @@ namespace On {
         public static event hook_SetRevenue SetRevenue {
             // typeof(double) has to match the declared parameter type exactly. If it is changed to
             // float or decimal, the lookup no longer finds this method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetRevenue>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetRevenue>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetRevenue>(typeof(global::TransactionHitBuilder).GetMethod("SetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetRevenue>(typeof(global::TransactionHitBuilder).GetMethod("SetRevenue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetRevenue(orig_SetRevenue orig, global::TransactionHitBuilder self, double revenue);
@@ -84,8 +84,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double orig_GetTax(global::TransactionHitBuilder self);
         public static event hook_GetTax GetTax {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTax>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTax>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTax>(typeof(global::TransactionHitBuilder).GetMethod("GetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTax>(typeof(global::TransactionHitBuilder).GetMethod("GetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double hook_GetTax(orig_GetTax orig, global::TransactionHitBuilder self);
@@ -93,8 +93,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder orig_SetTax(global::TransactionHitBuilder self, double tax);
         public static event hook_SetTax SetTax {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTax>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTax>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTax>(typeof(global::TransactionHitBuilder).GetMethod("SetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTax>(typeof(global::TransactionHitBuilder).GetMethod("SetTax", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetTax(orig_SetTax orig, global::TransactionHitBuilder self, double tax);
@@ -102,8 +102,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double orig_GetShipping(global::TransactionHitBuilder self);
         public static event hook_GetShipping GetShipping {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShipping>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShipping>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShipping>(typeof(global::TransactionHitBuilder).GetMethod("GetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShipping>(typeof(global::TransactionHitBuilder).GetMethod("GetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,  new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate double hook_GetShipping(orig_GetShipping orig, global::TransactionHitBuilder self);
@@ -111,8 +111,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder orig_SetShipping(global::TransactionHitBuilder self, double shipping);
         public static event hook_SetShipping SetShipping {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetShipping>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetShipping>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetShipping>(typeof(global::TransactionHitBuilder).GetMethod("SetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetShipping>(typeof(global::TransactionHitBuilder).GetMethod("SetShipping", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(double) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetShipping(orig_SetShipping orig, global::TransactionHitBuilder self, double shipping);
@@ -120,8 +120,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetCurrencyCode(global::TransactionHitBuilder self);
         public static event hook_GetCurrencyCode GetCurrencyCode {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCurrencyCode>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCurrencyCode>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCurrencyCode>(typeof(global::TransactionHitBuilder).GetMethod("GetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCurrencyCode>(typeof(global::TransactionHitBuilder).GetMethod("GetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetCurrencyCode(orig_GetCurrencyCode orig, global::TransactionHitBuilder self);
@@ -129,8 +129,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder orig_SetCurrencyCode(global::TransactionHitBuilder self, string currencyCode);
         public static event hook_SetCurrencyCode SetCurrencyCode {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrencyCode>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrencyCode>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("SetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrencyCode>(typeof(global::TransactionHitBuilder).GetMethod("SetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrencyCode>(typeof(global::TransactionHitBuilder).GetMethod("SetCurrencyCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_SetCurrencyCode(orig_SetCurrencyCode orig, global::TransactionHitBuilder self, string currencyCode);
@@ -138,8 +138,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder orig_GetThis(global::TransactionHitBuilder self);
         public static event hook_GetThis GetThis {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetThis>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetThis>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("GetThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetThis>(typeof(global::TransactionHitBuilder).GetMethod("GetThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetThis>(typeof(global::TransactionHitBuilder).GetMethod("GetThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_GetThis(orig_GetThis orig, global::TransactionHitBuilder self);
@@ -147,8 +147,8 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder orig_Validate(global::TransactionHitBuilder self);
         public static event hook_Validate Validate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Validate>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Validate>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Validate>(typeof(global::TransactionHitBuilder).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Validate>(typeof(global::TransactionHitBuilder).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::TransactionHitBuilder hook_Validate(orig_Validate orig, global::TransactionHitBuilder self);
@@ -162,8 +162,8 @@ namespace On {
             // Constructors are found with GetConstructor rather than GetMethod. The empty type
             // array selects the parameterless constructor only, so a hook here is not applied to
             // any other constructor overload.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::TransactionHitBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::TransactionHitBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::TransactionHitBuilder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::TransactionHitBuilder self);
